@@ -22,18 +22,29 @@ namespace TextConverterTool.Helper
                 StartPosition = FormStartPosition.CenterScreen
             })
             {
-                var textBox = new TextBox { Left = 20, Top = 20, Width = 240, Text = defaultValue };
+                var promptLabel = new Label { Left = 20, Top = 15, AutoSize = true, Text = prompt };
+                var textBox = new TextBox { Left = 20, Top = 40, Width = 240, Text = defaultValue };
                 var okButton = new Button
                 {
                     Text = isChinese ? "确定" : "OK",
-                    Left = 120,
+                    Left = 90,
                     Width = 80,
-                    Top = 60,
+                    Top = 75,
                     DialogResult = DialogResult.OK
                 };
+                var cancelButton = new Button
+                {
+                    Text = cancelText,
+                    Left = 180,
+                    Width = 80,
+                    Top = 75,
+                    DialogResult = DialogResult.Cancel
+                };
 
+                inputForm.Controls.Add(promptLabel);
                 inputForm.Controls.Add(textBox);
                 inputForm.Controls.Add(okButton);
+                inputForm.Controls.Add(cancelButton);
                 // Pressing Enter clicks OK, and the button's DialogResult closes the form with OK.
                 inputForm.AcceptButton = okButton;
 
