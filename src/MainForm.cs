@@ -135,10 +135,10 @@ namespace TextConverterTool
             // 添加自定义分隔符事件处理
             comboBoxDelimiters.DropDownStyle = ComboBoxStyle.DropDown;
             comboBoxDelimiters.SelectedIndexChanged += (s, e) => {
-                var selected = comboBoxDelimiters.SelectedItem.ToString();
-                // ToString of a KeyValuePair is "[key, value]", so this matches against the label
-                // text.
-                if (selected.Contains("自定义") || selected.Contains("Custom"))
+                var selected = (KeyValuePair<string, string>)comboBoxDelimiters.SelectedItem;
+                // Only the custom entry has an empty value; the entries inserted below carry their
+                // separator.
+                if (selected.Value == string.Empty)
                 {
                     var prompt = comboBoxLanguage.SelectedIndex == 0
                         ? "请输入多字符分隔符（如||、|#等）"

@@ -8,7 +8,7 @@ namespace TextConverterTool.Helper
     {
         /// <summary>
         /// Each list ends with the custom entry, whose value is empty. MainForm inserts typed
-        /// separators just before that entry and recognises it by its label text.
+        /// separators just before that entry and recognises it by its empty value.
         /// </summary>
         public static Dictionary<CultureInfo, List<KeyValuePair<string, string>>> LocalizedDelimiters = new Dictionary<CultureInfo, List<KeyValuePair<string, string>>>
     {
