@@ -42,10 +42,11 @@ namespace TextConverterTool.Helper
         {
             // Clearing the items discards any custom separators added earlier.
             comboBox.Items.Clear();
-            // Only zh-CN and en-US have lists.
+            // Only zh-CN and en-US have lists; any other culture gets the Chinese one, as the
+            // neutral resources are Chinese.
             var delimiters = LocalizedDelimiters.ContainsKey(culture)
                 ? LocalizedDelimiters[culture]
-                : LocalizedDelimiters[CultureInfo.InvariantCulture];
+                : LocalizedDelimiters[CultureInfo.GetCultureInfo("zh-CN")];
 
             foreach (var item in delimiters)
             {

@@ -48,6 +48,10 @@ namespace TextConverterTool.Tests
                 Assert.Equal(new[] { "Comma (,)", "Semicolon (;)", "Tab", "Pipe (|)", "Space", "Custom multi-char..." },
                     Combo(form, "comboBoxDelimiters").Items.Cast<KeyValuePair<string, string>>().Select(item => item.Key));
                 Assert.Equal("Comma (,)", SelectedDelimiter(form).Key);
+
+                // A culture without its own list gets the Chinese one, as the neutral resources are Chinese.
+                Helper.DelimiterHelper.InitLocalizedComboBox(Combo(form, "comboBoxDelimiters"), System.Globalization.CultureInfo.GetCultureInfo("fr-FR"));
+                Assert.Equal("逗号 (,)", SelectedDelimiter(form).Key);
             });
         }
 
