@@ -65,10 +65,9 @@ namespace TextConverterTool
             if (comboBoxDelimiters.SelectedItem == null)
                 return string.Empty;
 
-            var selected = comboBoxDelimiters.SelectedItem.ToString();
             // Every item placed in this combo is a KeyValuePair of label and separator, so the
             // cast holds. The Value is what gets split on.
-            selected = ((KeyValuePair<string, string>)comboBoxDelimiters.SelectedItem).Value;
+            var selected = ((KeyValuePair<string, string>)comboBoxDelimiters.SelectedItem).Value;
             switch (selected)
             {
                 case "Space ":
